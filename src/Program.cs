@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using JalroTra.Util;
 using LotusAPI;
 
 namespace JalroTra
